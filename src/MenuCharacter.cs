@@ -2,8 +2,6 @@ using UnityEngine;
 
 public class MenuCharacter : MonoBehaviour {
 
-	public MenuCharacter(){}
-
 	// Use this for initialization
 	void Start () {
 	
