@@ -17,7 +17,6 @@ public class MenuCharacter : MonoBehaviour {
 		// parent.
 		transform.parent = null;
 
-		float value = transform.position.x;
 		// Fixed world target reached in half a second at constant speed.
 		iTween.MoveTo(gameObject, iTween.Hash("x", -2.29f,"y", 30, "z", 16.5f, "time" , 0.5f, "easeType", iTween.EaseType.linear ));
 	}
